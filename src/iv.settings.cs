@@ -559,6 +559,13 @@ namespace IV
     }
 
      /// <summary>
+     /// Constructor. The engine makes a new modifier and hands over its first reference.
+     /// </summary>
+     protected unsafe Modifier3d() : this(iv.CLIREX_API.Modifier3d_Ctor(), false)
+    {
+    }
+
+     /// <summary>
      /// A null m_Ptr means the native object has been released. Callers get ObjectDisposedException
      /// instead of a null pointer dereference.
      /// </summary>
@@ -647,6 +654,13 @@ namespace IV
    public class Primitive3d : HeavyObject3d
     {
          internal unsafe Primitive3d(iv.Primitive3d* p, [MarshalAs(UnmanagedType.U1)] bool callAddref) : base((iv.HeavyObject3d*)p, callAddref)
+    {
+    }
+
+     /// <summary>
+     /// Constructor. The engine makes a new primitive and hands over its first reference.
+     /// </summary>
+     protected unsafe Primitive3d() : this(iv.CLIREX_API.Primitive3d_Ctor(), false)
     {
     }
    }

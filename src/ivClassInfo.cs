@@ -26,6 +26,13 @@ namespace IV {
         public string lpInfo;
         public uint flags;
 
+        /// <summary>
+        /// Drops the pointer to the class record, which the engine owns.
+        /// </summary>
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+            m_Impl = null;
+        }
+
         public void Dispose() {
             Dispose(true);
             GC.SuppressFinalize(this);

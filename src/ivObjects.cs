@@ -1212,18 +1212,16 @@ namespace IV
         /// </value>
         public uint LongitudeSegments
         {
-            // LongitudeSegments reads and writes the DATA_CMD_LATI_SEGMENTS key.
-            get { return getValueUI32(iv.eValue3d.DATA_CMD_LATI_SEGMENTS); }
-            set { setValueUI32(iv.eValue3d.DATA_CMD_LATI_SEGMENTS, value); }
+            get { return getValueUI32(iv.eValue3d.DATA_CMD_LONG_SEGMENTS); }
+            set { setValueUI32(iv.eValue3d.DATA_CMD_LONG_SEGMENTS, value); }
         }
         /// <value>
         /// Gets or sets how many subdivisions the primitive will have in the latitude axis.
         /// </value>
         public uint LatitudeSegments
         {
-            // LatitudeSegments reads and writes the DATA_CMD_LONG_SEGMENTS key.
-            get { return getValueUI32(iv.eValue3d.DATA_CMD_LONG_SEGMENTS); }
-            set { setValueUI32(iv.eValue3d.DATA_CMD_LONG_SEGMENTS, value); }
+            get { return getValueUI32(iv.eValue3d.DATA_CMD_LATI_SEGMENTS); }
+            set { setValueUI32(iv.eValue3d.DATA_CMD_LATI_SEGMENTS, value); }
         }
         /// <value>
         /// Gets or sets whether the primitive will have UV or not.

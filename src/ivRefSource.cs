@@ -11,6 +11,22 @@ namespace IV
         // Fields
         internal unsafe iv.Unknown* m_Ptr;
 
+        /// <summary>
+        /// Constructor. Wraps the native object p and registers the wrapper, so that
+        /// <see cref="Glob.get3d"/> finds it by its native address.
+        /// </summary>
+        /// <param name="p">The native object.</param>
+        /// <param name="callAddref">Set this parameter to true to take a reference of its own when the native object is owned by another managed <see cref="ivRefSource"/>.</param>
+        internal unsafe ivRefSource(iv.RefSource* p, [MarshalAs(UnmanagedType.U1)] bool callAddref)
+        {
+            this.m_Ptr = (iv.Unknown*)p;
+            if (callAddref && p != null)
+            {
+                iv.CLIREX_API.RefSource_Addref(p);
+            }
+            this.AttachNetAndCpp();
+        }
+
         // Methods
         private unsafe iv.RefSource* p()
         {
@@ -27,6 +43,20 @@ namespace IV
         private void ReleaseNative()
         {
             this.sn();
+        }
+
+        /// <summary>
+        /// Releases the wrapper's native reference once; every later native access throws
+        /// ObjectDisposedException.
+        /// </summary>
+        internal unsafe void sn()
+        {
+            iv.Unknown* ptr = this.m_Ptr;
+            if (ptr != null)
+            {
+                this.m_Ptr = null;
+                iv.CLIREX_API.RefSource_Release((iv.RefSource*)ptr);
+            }
         }
 
         internal unsafe void AttachNetAndCpp()
@@ -92,6 +122,42 @@ namespace IV
             { // constructor
                 this.m_map = Module1.pi();
            }  // method
+
+            /// <summary>
+            /// The metadata of owner, holding a reference of its own to the owner's native map.
+            /// </summary>
+            internal unsafe MetaClass(ivRefSource owner)
+            {
+                iv.Map* map = iv.CLIREX_API.RefSource_GetMetadata(owner.p());
+                iv.CLIREX_API.Map_Addref(map);
+                this.m_map = map;
+            }
+
+            /// <summary>
+            /// Releases the map once.
+            /// </summary>
+            internal unsafe void sp()
+            {
+                iv.Map* map = this.m_map;
+                if (map != null)
+                {
+                    this.m_map = null;
+                    iv.CLIREX_API.Map_Release(map);
+                }
+            }
+
+            /// <summary>
+            /// The native value under key, or null where the map has no such key.
+            /// </summary>
+            internal unsafe iv.Variant* getMapItemVariantFromString(string key)
+            {
+                return iv.CLIREX_API.Map_Find(this.m_map, key);
+            }
+
+            internal static unsafe KeyValuePair<string, object> get_FromMapItem(iv.Map.Item* item)
+            {
+                return new KeyValuePair<string, object>(iv.CLIREX_API.Map_ItemKey(item), Module1.mf(iv.CLIREX_API.Map_ItemValue(item)));
+            }
 
             internal unsafe iv.Map* GetNativeMap()
             {
@@ -213,7 +279,69 @@ namespace IV
         }
     }
 
+    /// <summary>
+    /// Same cursor pattern as Layer3dEnumerator, over the items of a metadata map in their order.
+    /// </summary>
+    internal class MetaDataEnumerator : IEnumerator<KeyValuePair<string, object>>
+    {
+        public ivRefSource.MetaClass colInst;
+        public uint currentIndex;
 
+        internal MetaDataEnumerator(ivRefSource.MetaClass myArr)
+        {
+            colInst = myArr;
+            currentIndex = uint.MaxValue;
+        }
 
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool MoveNext()
+        {
+            return IndexCursor.MoveNext(ref currentIndex, iv.CLIREX_API.Map_Count(colInst.m_map));
+        }
 
+        public virtual unsafe KeyValuePair<string, object> Current
+        {
+            get
+            {
+                if (currentIndex >= iv.CLIREX_API.Map_Count(colInst.m_map))
+                    throw new IndexOutOfRangeException();
+                return ivRefSource.MetaClass.get_FromMapItem(iv.CLIREX_API.Map_At(colInst.m_map, (int)currentIndex));
+            }
+        }
+
+        Object IEnumerator.Current
+        {
+            get { return Current; }
+        }
+
+        public virtual void Reset()
+        {
+            currentIndex = uint.MaxValue;
+        }
+
+        public void Dispose()
+        {
+            colInst = null;
+        }
+    }
+
+    /// <summary>
+    /// One step of an index cursor over count items, where uint.MaxValue stands before the first
+    /// item: true while the new index is an item's.
+    /// </summary>
+    internal static class IndexCursor
+    {
+        internal static bool MoveNext(ref uint currentIndex, uint count)
+        {
+            if (count == 0)
+                return false;
+            if (currentIndex == uint.MaxValue)
+            {
+                currentIndex = 0;
+                return true;
+            }
+            currentIndex++;
+            return currentIndex < count;
+        }
+    }
 }

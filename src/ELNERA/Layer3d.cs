@@ -1,6 +1,6 @@
 using System;
 
-namespace ELNERA
+namespace IV
 {
 	/// <summary>
 	/// An axis3d plus an origin point.

@@ -1,6 +1,6 @@
 using System;
 
-namespace ELNERA
+namespace IV
 {
 	/// <summary>
 	/// Takes raw pointers, so callers must compile with /unsafe. Nothing here defines what the

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-namespace ELNERA
+namespace IV
 {
 	/// <summary>
 	/// Forward-only cursor over a layer list, read by index. currentIndex uint.MaxValue means
