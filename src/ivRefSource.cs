@@ -20,7 +20,7 @@ namespace IV
         internal unsafe ivRefSource(iv.RefSource* p, [MarshalAs(UnmanagedType.U1)] bool callAddref)
         {
             this.m_Ptr = (iv.Unknown*)p;
-            if (callAddref && p != null)
+            if (callAddref)
             {
                 iv.CLIREX_API.RefSource_Addref(p);
             }

@@ -49,20 +49,18 @@ namespace ivNet.Tests
         [Fact]
         public void InverseOfRotationIsItsTranspose()
         {
-            var rotation = new matrix3d();
-            rotation.SetRotationX(0.4);
-            rotation.RotateY(-1.2);
-            rotation.RotateZ(2.0);
-
-            var inverted = new matrix3d();
-            inverted.SetRotationX(0.4);
-            inverted.RotateY(-1.2);
-            inverted.RotateZ(2.0);
+            Func<matrix3d> turned = () =>
+            {
+                var m = new matrix3d();
+                m.SetRotationX(0.4);
+                m.RotateY(-1.2);
+                m.RotateZ(2.0);
+                return m;
+            };
+            matrix3d rotation = turned();
+            matrix3d inverted = turned();
             inverted.Invert();
-            var transposed = new matrix3d();
-            transposed.SetRotationX(0.4);
-            transposed.RotateY(-1.2);
-            transposed.RotateZ(2.0);
+            matrix3d transposed = turned();
             transposed.Transpose();
             var from = new matrix3d();
             from.InvertFrom(rotation);

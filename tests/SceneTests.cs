@@ -75,25 +75,25 @@ namespace ivNet.Tests
                 iv.CLIREX_API.RefSource_Release(native);
                 items.Add((IntPtr)native);
             }
-            Func<IEnumerable<ivRefSource>> view = () =>
-                list == iv.Space3d._LIST.MATERIALS ? (IEnumerable<ivRefSource>)scene.Materials :
-                list == iv.Space3d._LIST.VIEWPORTS ? (IEnumerable<ivRefSource>)scene.Viewports : scene.Layers;
+            // A list is a view that reads through to the scene, so one view serves every step.
+            IEnumerable<ivRefSource> view;
+            Action<int> removeAt;
+            Action clear;
+            if (list == iv.Space3d._LIST.MATERIALS) { var l = scene.Materials; view = l; removeAt = l.RemoveAt; clear = l.Clear; }
+            else if (list == iv.Space3d._LIST.VIEWPORTS) { var l = scene.Viewports; view = l; removeAt = l.RemoveAt; clear = l.Clear; }
+            else { var l = scene.Layers; view = l; removeAt = l.RemoveAt; clear = l.Clear; }
 
             var seen = new List<IntPtr>();
-            foreach (ivRefSource item in view()) { seen.Add((IntPtr)item.m_Ptr); }
+            foreach (ivRefSource item in view) { seen.Add((IntPtr)item.m_Ptr); }
             Assert.Equal(items, seen);
 
-            if (list == iv.Space3d._LIST.MATERIALS) { scene.Materials.RemoveAt(1); }
-            else if (list == iv.Space3d._LIST.VIEWPORTS) { scene.Viewports.RemoveAt(1); }
-            else { scene.Layers.RemoveAt(1); }
+            removeAt(1);
             seen.Clear();
-            foreach (ivRefSource item in view()) { seen.Add((IntPtr)item.m_Ptr); }
+            foreach (ivRefSource item in view) { seen.Add((IntPtr)item.m_Ptr); }
             Assert.Equal(new[] { items[0], items[2] }, seen);
 
-            if (list == iv.Space3d._LIST.MATERIALS) { scene.Materials.Clear(); }
-            else if (list == iv.Space3d._LIST.VIEWPORTS) { scene.Viewports.Clear(); }
-            else { scene.Layers.Clear(); }
-            Assert.Empty(view());
+            clear();
+            Assert.Empty(view);
             scene.Dispose();
         }
 
