@@ -87,9 +87,8 @@ namespace IV
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe override bool Equals(object ob)
         {
-            // A non-null argument of another type throws InvalidCastException from this cast; only
-            // null returns false.
-            matrix3d pm = (matrix3d)ob;
+            // Null or an argument of another type returns false.
+            matrix3d pm = ob as matrix3d;
             if (pm != null)
             {
                 return Module1.rj(NativePointer, pm.NativePointer, 0.0);
@@ -102,10 +101,10 @@ namespace IV
         public unsafe static bool Equals(object objA, object objB)
         {
 
-            // Unlike object.Equals, two null arguments return false here, and arguments that are
-            // not matrix3d throw InvalidCastException.
-            matrix3d m = (matrix3d)objA,
-                        pm = (matrix3d)objB;
+            // Unlike object.Equals, two null arguments return false here, as do arguments that are
+            // not matrix3d.
+            matrix3d m = objA as matrix3d,
+                        pm = objB as matrix3d;
 
             if (m != null && pm != null)
             {

@@ -123,6 +123,8 @@ namespace ivNet.Tests
             Assert.True(tiny.IsIdentity(1e-6));
             Assert.False(tiny.Equals(identity));
             Assert.False(identity.Equals((matrix3d)null));
+            Assert.False(identity.Equals((object)"identity"));
+            Assert.False(matrix3d.Equals(identity, "identity"));
 
             var scaled = new matrix3d();
             scaled.NoScale();
