@@ -12,7 +12,7 @@ namespace IV
         public bool Viewport = true;
         public readonly TextureExport Textures = new TextureExport();
 
-        void Dispose_0()
+        void ReleaseResources()
         {
         }
 
@@ -30,11 +30,11 @@ namespace IV
         /// Cleanup runs only when called with true from Dispose; this set holds nothing else to
         /// release.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                Dispose_0();
+                ReleaseResources();
             }
         }
 
@@ -51,7 +51,7 @@ namespace IV
         public bool CheckTetxures = true;
         public bool Textures = true;
 
-        void Dispose_0()
+        void ReleaseResources()
         {
         }
 
@@ -62,11 +62,11 @@ namespace IV
             return false;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                Dispose_0();
+                ReleaseResources();
             }
         }
 
@@ -104,7 +104,7 @@ namespace IV
         public bool CamerasToViews;
         public bool MetaPrefix = true;
 
-        void Dispose_0()
+        void ReleaseResources()
         {
         }
 
@@ -114,11 +114,11 @@ namespace IV
             return true;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                Dispose_0();
+                ReleaseResources();
             }
         }
 
@@ -131,7 +131,7 @@ namespace IV
 
     public unsafe class ISettingSTL : FileSettings, IDisposable
     {
-        void Dispose_0()
+        void ReleaseResources()
         {
         }
 
@@ -139,7 +139,7 @@ namespace IV
         /// This override leaves the native object untouched, because STL import exposes no options
         /// to copy.
         /// </summary>
-        internal override void Convert(iv.Unknown* A_0)
+        internal override void Convert(iv.Unknown* nativeSettings)
         {
         }
 
@@ -149,11 +149,11 @@ namespace IV
             return false;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                Dispose_0();
+                ReleaseResources();
             }
         }
 
@@ -171,7 +171,7 @@ namespace IV
         /// </summary>
         public bool binary = true;
 
-        void Dispose_0()
+        void ReleaseResources()
         {
         }
 
@@ -181,11 +181,11 @@ namespace IV
             return true;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                Dispose_0();
+                ReleaseResources();
             }
         }
 

@@ -14,9 +14,9 @@ namespace IV
 		public Space3d.LayersListBase colInst;
 		public uint currentIndex;
 
-		internal Layer3dEnumerator(Space3d.LayersListBase myArr)
+		internal Layer3dEnumerator(Space3d.LayersListBase collection)
 		{
-			colInst = myArr;
+			colInst = collection;
 			// Starts before the first item: Current throws until MoveNext has returned true.
 			currentIndex = uint.MaxValue;
 		}
@@ -87,9 +87,9 @@ namespace IV
 		public Space3d.MaterialsListBase colInst;
 		public uint currentIndex;
 
-		internal Material3dEnumerator(Space3d.MaterialsListBase myArr)
+		internal Material3dEnumerator(Space3d.MaterialsListBase collection)
 		{
-			colInst = myArr;
+			colInst = collection;
 			currentIndex = uint.MaxValue;
 		}
 
@@ -148,9 +148,9 @@ namespace IV
 		public Space3d.ViewportsListBase colInst;
 		public uint currentIndex;
 
-		internal Viewport3dEnumerator(Space3d.ViewportsListBase myArr)
+		internal Viewport3dEnumerator(Space3d.ViewportsListBase collection)
 		{
-			colInst = myArr;
+			colInst = collection;
 			currentIndex = uint.MaxValue;
 		}
 
@@ -209,9 +209,9 @@ namespace IV
 		public Space3d.AnimationsListBase colInst;
 		public uint currentIndex;
 
-		internal GlobalSequenceEnumerator(Space3d.AnimationsListBase myArr)
+		internal GlobalSequenceEnumerator(Space3d.AnimationsListBase collection)
 		{
-			colInst = myArr;
+			colInst = collection;
 			currentIndex = uint.MaxValue;
 		}
 
@@ -270,9 +270,9 @@ namespace IV
 		public Space3d.FavoritesListBase colInst;
 		public uint currentIndex;
 
-		internal Favorite3dEnumerator(Space3d.FavoritesListBase myArr)
+		internal Favorite3dEnumerator(Space3d.FavoritesListBase collection)
 		{
-			colInst = myArr;
+			colInst = collection;
 			currentIndex = uint.MaxValue;
 		}
 

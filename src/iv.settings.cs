@@ -11,9 +11,9 @@ namespace IV
      public IV.bezierContour3d colInst;
      public uint currentIndex;
 
-       internal BezierContour3dEnumerator(IV.bezierContour3d myArr)
+       internal BezierContour3dEnumerator(IV.bezierContour3d collection)
       {
-       colInst = myArr;
+       colInst = collection;
        // Starts before the first element. MoveNext must be called before Current is valid.
        currentIndex = uint.MaxValue;
       }
@@ -21,7 +21,7 @@ namespace IV
        #region IEnumerator<IV.bezierContour3dKNOT> Members
          object System.Collections.IEnumerator.Current
          {
-            get { return (object)Current; }
+            get { return Current; }
          }
 
        public virtual void Reset()
@@ -76,7 +76,7 @@ namespace IV
       iv.Unknown* ptr = m_Ptr;
       if ( ptr == null )
       {
-       throw new ObjectDisposedException("Tcs");
+       throw new ObjectDisposedException("BSplineContour3dBase");
       }
 
       else
@@ -130,9 +130,9 @@ namespace IV
      public b_splineContour3d colInst;
      public uint currentIndex;
 
-       internal BSplineContour3dEnumerator(b_splineContour3d myArr)
+       internal BSplineContour3dEnumerator(b_splineContour3d collection)
       {
-       colInst = myArr;
+       colInst = collection;
        // Starts before the first element. MoveNext must be called before Current is valid.
        currentIndex = uint.MaxValue;
       }
@@ -140,7 +140,7 @@ namespace IV
        #region IEnumerator<point3d> Members
          object System.Collections.IEnumerator.Current
          {
-            get { return (object)Current; }
+            get { return Current; }
          }
 
        public virtual void Reset()
@@ -189,7 +189,7 @@ namespace IV
       iv.Unknown* ptr = m_Ptr;
       if ( ptr == null )
       {
-       throw new ObjectDisposedException("Tcs");
+       throw new ObjectDisposedException("LinearContour3dBase");
       }
 
       else
@@ -246,9 +246,9 @@ namespace IV
      public linearContour3d colInst;
      public uint currentIndex;
 
-       internal LinearContour3dEnumerator(linearContour3d myArr)
+       internal LinearContour3dEnumerator(linearContour3d collection)
       {
-       colInst = myArr;
+       colInst = collection;
        // Starts before the first element. MoveNext must be called before Current is valid.
        currentIndex = uint.MaxValue;
       }
@@ -355,15 +355,15 @@ namespace IV
              /// </summary>
              internal unsafe iv.Spline3d* GetSplinePointer()
              {
-              IV.Spline3d t = spline3d;
-              if ( t == null )
+              IV.Spline3d spline = spline3d;
+              if ( spline == null )
               {
                throw new ObjectDisposedException("Spline3d");
               }
 
               else
               {
-               return t.NativePointer();
+               return spline.NativePointer();
               }
              }
 
@@ -426,9 +426,9 @@ namespace IV
      public Spline3d.CountorCollection colInst;
      public uint currentIndex;
 
-       internal ContourEnumerator(Spline3d.CountorCollection myArr)
+       internal ContourEnumerator(Spline3d.CountorCollection collection)
       {
-       colInst = myArr;
+       colInst = collection;
        // Starts before the first element. MoveNext must be called before Current is valid.
        currentIndex = uint.MaxValue;
       }
@@ -448,11 +448,9 @@ namespace IV
 
         else
         {
-         uint ind;
-         uint countI = currentIndex;
          // uint.MaxValue marks "before the first element". The first successful call moves to
          // index 0 without incrementing, so MaxValue + 1 never wraps to 0.
-         if ( (countI == uint.MaxValue) && (count > 0 ) )
+         if ( (currentIndex == uint.MaxValue) && (count > 0 ) )
          {
           currentIndex = 0;
           return true;
@@ -462,19 +460,8 @@ namespace IV
          {
           // With count 3, the calls after the first give indices 1 and 2 (true), then 3 (false).
           // currentIndex is left past the end, so Current throws from then on.
-          ind = countI + (uint)1;
-          currentIndex = ind;
-          int flag;
-          if ( ind < count )
-          {
-           flag = 1;
-          }
-
-          else
-          {
-           flag = 0;
-          }
-          return flag != 0;
+          currentIndex++;
+          return currentIndex < count;
          }
         }
        }
@@ -483,11 +470,10 @@ namespace IV
        {
         get
         {
-         uint ind = currentIndex;
          // This check also covers the sentinel: before the first MoveNext the index is
          // uint.MaxValue, which is never below Count, so Current throws instead of reading element
          // -1.
-         if ( ind >= colInst.Count )
+         if ( currentIndex >= colInst.Count )
          {
           throw new IndexOutOfRangeException();
          }
@@ -495,14 +481,14 @@ namespace IV
          else
          {
           // The uint index is cast to int here. The check above guarantees it is below Count.
-          return colInst.get_ItemForIEnumerator((int)ind);
+          return colInst.get_ItemForIEnumerator((int)currentIndex);
          }
         }
        }
 
          object System.Collections.IEnumerator.Current
          {
-            get { return (object)Current; }
+            get { return Current; }
          }
 
        /// <summary>

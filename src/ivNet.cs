@@ -652,14 +652,14 @@ namespace IV {
             // most one entry. If the same address is reused for a new object, the old entry is
             // found until it is replaced.
             IntPtr remoteHandle = (IntPtr)p;
-            System.WeakReference dummy = null;
+            System.WeakReference reference = null;
 
             // TryGetValue on ConcurrentDictionary takes no lock, so lookups may run alongside
             // additions from other threads. A miss here just yields null.
-            if(refDic.TryGetValue(remoteHandle, out dummy)){
+            if(refDic.TryGetValue(remoteHandle, out reference)){
                 // Target is read once into a local. The collector can clear the weak reference at
                 // any moment, so checking the local keeps the null test and the return consistent.
-                source = (ivRefSource)dummy.Target;
+                source = (ivRefSource)reference.Target;
                 // A wrapper that is still reachable but whose m_Ptr is null is treated the same as
                 // a missing one, so no wrapper without a native object is handed out.
                 if(source != null  && source.m_Ptr != null) {

@@ -198,16 +198,16 @@ namespace IV
                     }
                     // A missing key yields null; TryGetValue reports whether the key exists.
                     iv.Variant* variantPtr = this.getMapItemVariantFromString(key);
-                    object obj2;
+                    object value;
                     if (variantPtr != null)
                     {
-                        obj2 = Module1.mf(variantPtr);
+                        value = Module1.mf(variantPtr);
                     }
                     else
                     {
-                        obj2 = null;
+                        value = null;
                     }
-                    return obj2;
+                    return value;
                 }
             }
 
@@ -244,12 +244,12 @@ namespace IV
             {
                 // The items are read in reverse order, but the delegate still receives a first and
                 // b second; context is not read.
-                KeyValuePair<string, object> pair = get_FromMapItem((iv.Map.Item*)_b);
-                KeyValuePair<string, object> pair2 = get_FromMapItem((iv.Map.Item*)_a);
+                KeyValuePair<string, object> second = get_FromMapItem((iv.Map.Item*)_b);
+                KeyValuePair<string, object> first = get_FromMapItem((iv.Map.Item*)_a);
 
                 // temp_funct must be set before sorting; a null delegate throws
                 // NullReferenceException here.
-                return this.temp_funct(pair2, pair);
+                return this.temp_funct(first, second);
             }
 
             [HandleProcessCorruptedStateExceptions]
@@ -287,9 +287,9 @@ namespace IV
         public ivRefSource.MetaClass colInst;
         public uint currentIndex;
 
-        internal MetaDataEnumerator(ivRefSource.MetaClass myArr)
+        internal MetaDataEnumerator(ivRefSource.MetaClass collection)
         {
-            colInst = myArr;
+            colInst = collection;
             currentIndex = uint.MaxValue;
         }
 

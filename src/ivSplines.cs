@@ -23,7 +23,7 @@ namespace IV
             iv.Unknown* ptr = m_Ptr;
             if (ptr == null)
             {
-                throw new ObjectDisposedException("Tcs");
+                throw new ObjectDisposedException("bezierContour3d");
             }
             return (iv.bezierContour3d*)ptr;
         }
@@ -156,7 +156,7 @@ namespace IV
             iv.Unknown* contour = splineContour.m_Ptr;
             if (contour == null)
             {
-                throw new ObjectDisposedException("Tcs");
+                throw new ObjectDisposedException("splineContour3d");
             }
             return new Spline3d.Contour(this, iv.CLIREX_API.Spline3d_New(NativePointer(), (iv.RefSource*)contour, flags));
         }
