@@ -218,7 +218,7 @@ namespace IV
             internal ArrayMaterials(Space3d space) : base(space) { }
             public override IEnumerator<Material3d> GetEnumerator()
             {
-                return new Material3dEnumerator(this); ;
+                return new Material3dEnumerator(this);
             }
             #region ICollection<Material3d> Members
 
@@ -324,7 +324,7 @@ namespace IV
             internal ArrayFavorites(Space3d space) : base(space) { }
             public override IEnumerator<Favorite3d> GetEnumerator()
             {
-                return new Favorite3dEnumerator(this); ;
+                return new Favorite3dEnumerator(this);
             }
             #region ICollection<Favorite3d> Members
 
@@ -430,7 +430,7 @@ namespace IV
             internal ArrayViewports(Space3d space) : base(space) { }
             public override IEnumerator<Viewport3d> GetEnumerator()
             {
-                return new Viewport3dEnumerator(this); ;
+                return new Viewport3dEnumerator(this);
             }
             #region ICollection<Viewport3d> Members
 
@@ -452,7 +452,7 @@ namespace IV
             internal ArrayAnimations(Space3d space) : base(space) { }
             public override IEnumerator<GlobalSequence> GetEnumerator()
             {
-                return new GlobalSequenceEnumerator(this); ;
+                return new GlobalSequenceEnumerator(this);
             }
 
             #region ICollection<Animation> Members
@@ -653,7 +653,7 @@ namespace IV
             internal ArrayLayers(Space3d space) : base(space) { }
             public override IEnumerator<Layer3d> GetEnumerator()
             {
-                return new Layer3dEnumerator(this); ;
+                return new Layer3dEnumerator(this);
             }
             #region ICollection<Layer3d> Members
 
@@ -817,7 +817,7 @@ namespace IV
         {
             // Booleans are marshalled as a single byte.
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_BOOLEAN_OPTIMIZE); }
+            get { return getValueBool(iv.eValue3d.DATA_BOOLEAN_OPTIMIZE); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_BOOLEAN_OPTIMIZE, value); }
         }
@@ -827,7 +827,7 @@ namespace IV
         public bool ForceNormals
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_BOOLEAN_FORCENORMALS); }
+            get { return getValueBool(iv.eValue3d.DATA_BOOLEAN_FORCENORMALS); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_BOOLEAN_FORCENORMALS, value); }
         }
@@ -881,7 +881,7 @@ namespace IV
 		public bool KeepNormals
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_REDUCER_KEEPNORMALS); }
+            get { return getValueBool(iv.eValue3d.DATA_REDUCER_KEEPNORMALS); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_REDUCER_KEEPNORMALS, value); }
         }
@@ -891,7 +891,7 @@ namespace IV
         public bool KeepEdges
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_REDUCER_KEEPEDGES); }
+            get { return getValueBool(iv.eValue3d.DATA_REDUCER_KEEPEDGES); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_REDUCER_KEEPEDGES, value); }
         }
@@ -1015,7 +1015,7 @@ namespace IV
         public bool UVMapAutoSize
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_UVMAP_AUTOSIZE); }
+            get { return getValueBool(iv.eValue3d.DATA_UVMAP_AUTOSIZE); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_UVMAP_AUTOSIZE, value); }
         }
@@ -1186,7 +1186,7 @@ namespace IV
         public bool UV
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_CMD_UV); }
+            get { return getValueBool(iv.eValue3d.DATA_CMD_UV); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_CMD_UV, value); }
         }
@@ -1229,7 +1229,7 @@ namespace IV
         public bool UV
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_CMD_UV); }
+            get { return getValueBool(iv.eValue3d.DATA_CMD_UV); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_CMD_UV, value); }
         }
@@ -1239,7 +1239,7 @@ namespace IV
         public bool Normals
         {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_CMD_NORMALS); }
+            get { return getValueBool(iv.eValue3d.DATA_CMD_NORMALS); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_CMD_NORMALS, value); }
         }
@@ -1259,7 +1259,7 @@ namespace IV
         {
             // Per the property's own documentation, false gives a hemisphere.
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_CMD_ENABLED); }
+            get { return getValueBool(iv.eValue3d.DATA_CMD_ENABLED); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_CMD_ENABLED, value); }
         }
@@ -1295,7 +1295,7 @@ namespace IV
         {
             // Per the property's own documentation, false gives a hemisphere.
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return (bool)getValueBool(iv.eValue3d.DATA_CMD_ENABLED); }
+            get { return getValueBool(iv.eValue3d.DATA_CMD_ENABLED); }
             [param: MarshalAs(UnmanagedType.U1)]
             set { setValueBool(iv.eValue3d.DATA_CMD_ENABLED, value); }
         }

@@ -67,7 +67,7 @@ namespace IV
                 // by key replaces any earlier wrapper for the same native address, and a null
                 // pointer registers nothing.
                 WeakReference reference = new WeakReference(this);
-                IntPtr key = (IntPtr)(void*)this.m_Ptr;
+                IntPtr key = (IntPtr)this.m_Ptr;
                 Glob.refDic[key] = reference;
             }
         }

@@ -15,21 +15,20 @@ namespace IV
         {
             // Allocates native storage, then runs the same native call as SetIdentity, so a new
             // matrix matches what SetIdentity produces.
-            iv.matrix3d* local = (iv.matrix3d*) Module1.@new(96UL);
-            this.NativePointer = local;
+            this.NativePointer = (iv.matrix3d*) Module1.@new((ulong)sizeof(iv.matrix3d));
             Module1.rg(this.NativePointer);
         }
 
         private unsafe void ReleaseNative()
         {
-            Module1.delete((void*)this.NativePointer);
+            Module1.delete(this.NativePointer);
             // Clearing the pointer marks the wrapper as released.
             this.NativePointer = null;
         }
 
         private unsafe void ReleaseNativeFromFinalizer()
         {
-            Module1.delete((void*)this.NativePointer);
+            Module1.delete(this.NativePointer);
             this.NativePointer = null;
         }
 
@@ -61,17 +60,13 @@ namespace IV
         {
             // Uses a fixed nonzero default tolerance, whereas the Equals overloads and op_Equality
             // compare with zero tolerance.
-            bool bResult = Module1.rj(NativePointer, matrix3d.NativePointer, 9.999999974752427E-07);
-
-            return bResult;
+            return Module1.rj(NativePointer, matrix3d.NativePointer, 9.999999974752427E-07);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEqual(matrix3d matrix3d, double tolerance)
         {
-            bool bResult =  Module1.rj(NativePointer, matrix3d.NativePointer, tolerance);
-
-            return bResult;
+            return Module1.rj(NativePointer, matrix3d.NativePointer, tolerance);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -205,8 +200,7 @@ namespace IV
         public unsafe bool op_Equality(matrix3d p2)
         {
             // p2 is not checked, so a null argument throws NullReferenceException here.
-            iv.matrix3d* _m = p2.NativePointer;
-            return Module1.rj( NativePointer, _m, 0.0);
+            return Module1.rj( NativePointer, p2.NativePointer, 0.0);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
