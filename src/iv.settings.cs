@@ -102,14 +102,10 @@ namespace IV
 
       #endregion
 
-      #region IEnumerable<point3d>2 Members
-
       public virtual IEnumerator GetEnumerator2()
          {
           return GetEnumerator();
          }
-
-      #endregion
 
       #region IEnumerable<point3d> Members
 
@@ -210,14 +206,10 @@ namespace IV
 
       #endregion
 
-      #region IEnumerable<object>2 Members
-
       public virtual IEnumerator GetEnumerator2()
          {
           return GetEnumerator();
          }
-
-      #endregion
 
       #region IEnumerable<object> Members
 
@@ -367,7 +359,7 @@ namespace IV
               }
              }
 
-      #region IEnumerable<Spline3d::Contour> Members
+      #region IEnumerable<Spline3d.Contour> Members
 
       /// <summary>
       /// The non-generic IEnumerable.GetEnumerator goes through the virtual GetEnumerator2 to this
@@ -380,16 +372,12 @@ namespace IV
 
       #endregion
 
-      #region IEnumerable<Spline3d::Contour2> Members
-
       public virtual IEnumerator GetEnumerator2()
             {
              return GetEnumerator();
             }
 
-      #endregion
-
-      #region IEnumerable<Spline3d::Contour> Members
+      #region IEnumerable<Spline3d.Contour> Members
 
       IEnumerator IEnumerable.GetEnumerator()
             {

@@ -667,7 +667,7 @@ namespace IV
         }
 
         /// <summary>
-        /// Insert an assest from somewhere into the managed list.
+        /// Insert an asset from somewhere into the managed list.
         /// </summary>
         /// <param name="favorite">The asset to insert.</param>
         public void InsertFavourite(Favorite3d favorite) { InsertFavourite(favorite, -1); }

@@ -8,7 +8,6 @@ namespace IV
 {
     public abstract partial class ivRefSource : IDisposable
     {
-        // Fields
         internal unsafe iv.Unknown* m_Ptr;
 
         /// <summary>
@@ -27,7 +26,6 @@ namespace IV
             this.AttachNetAndCpp();
         }
 
-        // Methods
         private unsafe iv.RefSource* p()
         {
             iv.Unknown* ptr = this.m_Ptr;
@@ -84,8 +82,6 @@ namespace IV
             return other.p() == this.p();
         }
 
-        //// Properties
-
         public MetaClass Metadata
         {
             get
@@ -116,12 +112,11 @@ namespace IV
         }
 
         public partial class MetaClass :  IEnumerable<KeyValuePair<string, object>> , IDisposable
-        { // class
-            // Methods
+        {
             public unsafe MetaClass() 
-            { // constructor
+            {
                 this.m_map = Module1.pi();
-           }  // method
+           }
 
             /// <summary>
             /// The metadata of owner, holding a reference of its own to the owner's native map.
@@ -187,7 +182,6 @@ namespace IV
             {
                 return this.GetEnumerator();
             }
-            // Properties
             public unsafe object this[string key]
             {
                 get
@@ -211,7 +205,6 @@ namespace IV
                 }
             }
 
-            // Methods
             [return: MarshalAs(UnmanagedType.U1)]
             public unsafe bool TryGetValue(string key,out object value)
             {
@@ -271,7 +264,6 @@ namespace IV
                 GC.SuppressFinalize(this);
             }
 
-            // Fields
             internal unsafe iv.Map* m_map;
             internal SortDelegate temp_funct;
 

@@ -10,7 +10,6 @@ namespace IV
     /// </summary>
     public  class matrix3d : IDisposable
     {
-        // Methods
         public unsafe matrix3d()
         {
             // Allocates native storage, then runs the same native call as SetIdentity, so a new
@@ -250,7 +249,6 @@ namespace IV
             GC.SuppressFinalize(this);
         }
 
-        // Fields
         internal unsafe iv.matrix3d* NativePointer;
     }
 }
